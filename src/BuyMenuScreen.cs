@@ -51,8 +51,6 @@ namespace BuyTroops
         {
             base.OnFrameTick(dt);
 
-            var inputContext = _gauntletLayer.Input;
-
 
 
         }

@@ -8,7 +8,6 @@ namespace TaleWorlds.Library
 namespace TaleWorlds.InputSystem
 {
     public enum InputUsageMask { All }
-    public class InputContext { }
 }
 namespace TaleWorlds.Engine.GauntletUI
 {
@@ -17,7 +16,7 @@ namespace TaleWorlds.Engine.GauntletUI
 namespace TaleWorlds.Engine.Screens
 {
     using TaleWorlds.InputSystem;
-    public class ScreenLayer { public bool IsFocusLayer; public InputRestrictions InputRestrictions = new(); public InputContext Input = new(); }
+    public class ScreenLayer { public bool IsFocusLayer; public InputRestrictions InputRestrictions = new(); }
     public class InputRestrictions { public InputUsageMask? Mask; public void SetInputRestrictions(bool isMouseVisible, InputUsageMask mask) { Mask = mask; } }
     public class ScreenBase
     {
